@@ -1,0 +1,8 @@
+namespace aspbasics2_website4.pages
+{
+    public partial class OOExamples2
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.TextBox txtMsg;
+    }
+}

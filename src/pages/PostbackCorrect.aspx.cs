@@ -1,0 +1,45 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+namespace aspbasics2_website4.pages
+{
+    public partial class PostbackCorrect : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            //do a check here to see if this is first time on page
+            //or a post-back.  In this case we only want to load the
+            //list of people if is the first time on the page.  Otherwise we
+            //will get duplicate names in the listbox since people are added to the list 
+            //each time the page is reloaded due to a postback
+            if (!Page.IsPostBack)
+            {
+                ListItem person;
+                person = new ListItem("Dave", "11");
+                lbPeople.Items.Add(person);
+                person = new ListItem("Paul", "44");
+                lbPeople.Items.Add(person);
+                person = new ListItem("Anna", "3");
+                lbPeople.Items.Add(person);
+            }
+
+        }
+
+        protected void btnDisplay_Click(object sender, EventArgs e)
+        {
+            if (lbPeople.SelectedIndex == -1)
+            {
+                //nothing is selected
+                //So, select the first one just because
+                lbPeople.SelectedIndex = 0;
+            }
+
+            txtPerson.Text = lbPeople.Items[lbPeople.SelectedIndex].Text + " " + lbPeople.SelectedValue;
+        }
+    }
+}
