@@ -84,7 +84,7 @@ namespace aspbasics2_website4.Tests
             b.Open("pages/viewstate.aspx");
             b.Click("btnPostback3", "txt1", "a");
             b.Click("btnPostback2", "txt2", "b", "txt3", "c");
-            Assert.Equal("Visited the server\nVisited the server", b.Text("txtMessage").Replace("\r", "").TrimEnd());
+            Assert.Equal("Visited the server\nVisited the server", b.Text("txtMessage").TrimEnd());
 
             b.Click("btnChangeColor");
             foreach (string box in new[] { "txt2", "txt3" })

@@ -152,12 +152,13 @@ namespace aspbasics2_website4.Tests
             return Html;
         }
 
-        /// <summary>The decoded text of the text box or text area with this id.</summary>
+        /// <summary>The decoded text of the text box or text area with this id, its line ends as "\n".</summary>
         public string Text(string id)
         {
             Match m = Regex.Match(Html, "<textarea[^>]*id=\"" + id + "\"[^>]*>\r?\n?(.*?)</textarea>", RegexOptions.Singleline);
             if (!m.Success) m = Regex.Match(Html, "<input[^>]*id=\"" + id + "\"[^>]*>");
-            return WebUtility.HtmlDecode(m.Groups.Count > 1 && m.Groups[1].Success ? m.Groups[1].Value : Attr(m.Value, "value") ?? "");
+            string text = m.Groups.Count > 1 && m.Groups[1].Success ? m.Groups[1].Value : Attr(m.Value, "value") ?? "";
+            return WebUtility.HtmlDecode(text).Replace("\r", "");
         }
     }
 }
