@@ -33,16 +33,22 @@ namespace aspbasics2_website4.Tests
                 WorkingDirectory = root,
                 UseShellExecute = false,
             });
+            for (DateTime end = DateTime.Now.AddSeconds(120); !Answers(); Thread.Sleep(500))
+            {
+                if (DateTime.Now > end || serve.HasExited)
+                {
+                    Dispose();
+                    throw new Exception("The site did not start at " + BaseUrl);
+                }
+            }
+        }
+
+        bool Answers()
+        {
             using (var http = new HttpClient())
             {
-                for (DateTime end = DateTime.Now.AddSeconds(120); ; Thread.Sleep(500))
-                {
-                    try
-                    {
-                        if (http.GetAsync(BaseUrl + "default.aspx").Result.IsSuccessStatusCode) break;
-                    }
-                    catch (AggregateException) when (DateTime.Now < end && !serve.HasExited) { }
-                }
+                try { return http.GetAsync(BaseUrl + "default.aspx").Result.IsSuccessStatusCode; }
+                catch (AggregateException) { return false; }
             }
         }
 
@@ -68,7 +74,7 @@ namespace aspbasics2_website4.Tests
 
         public void Dispose()
         {
-            Process.Start("kill", "-TERM " + serve.Id).WaitForExit();
+            if (!serve.HasExited) Process.Start("kill", "-TERM " + serve.Id).WaitForExit();
             serve.WaitForExit(30000);
         }
     }
