@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Text.RegularExpressions;
 using aspbasics2_website4.classes.AnimalStuff2;
 using aspbasics2_website4.classes.IndexerExamples;
 using Xunit;
@@ -12,30 +10,26 @@ namespace aspbasics2_website4.Tests
         readonly SiteFixture site;
         public ExamplePagesTests(SiteFixture site) { this.site = site; }
 
-        static string[] Options(string html, string list) =>
-            Regex.Matches(Regex.Match(html, "<select[^>]*id=\"" + list + "\".*?</select>", RegexOptions.Singleline).Value,
-                ">([^<]*)</option>").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
-
         [Fact]
         public void DataBindingMovesPlayersBetweenTheLists()
         {
             var b = new Browser(site);
             b.Open("pages/DataBinding.aspx");
-            Assert.Equal(11, Options(b.Html, "lstLeft").Length);
-            Assert.Equal(new[] { "Knicks", "Magic", "Bucks", "Thunder", "Hawks", "Pistons" }, Options(b.Html, "lstTeams"));
+            Assert.Equal(11, b.Options("lstLeft").Length);
+            Assert.Equal(new[] { "Knicks", "Magic", "Bucks", "Thunder", "Hawks", "Pistons" }, b.Options("lstTeams"));
             Assert.Contains("<option value=\"Oklahoma City\">Thunder</option>", b.Html);
 
             b.Click("btnToRight", "lstLeft", "Huxley, Ann", "lstLeft", "Seol, Yul");
-            Assert.Equal(new[] { "Seol, Yul", "Huxley, Ann" }, Options(b.Html, "lstRight"));
-            Assert.Equal(9, Options(b.Html, "lstLeft").Length);
+            Assert.Equal(new[] { "Seol, Yul", "Huxley, Ann" }, b.Options("lstRight"));
+            Assert.Equal(9, b.Options("lstLeft").Length);
 
             b.Click("btnToLeft", "lstRight", "Seol, Yul");
-            Assert.Equal(new[] { "Huxley, Ann" }, Options(b.Html, "lstRight"));
-            Assert.Contains("Seol, Yul", Options(b.Html, "lstLeft"));
+            Assert.Equal(new[] { "Huxley, Ann" }, b.Options("lstRight"));
+            Assert.Contains("Seol, Yul", b.Options("lstLeft"));
 
             b.Click("btnReset");
-            Assert.Equal(11, Options(b.Html, "lstLeft").Length);
-            Assert.Empty(Options(b.Html, "lstRight"));
+            Assert.Equal(11, b.Options("lstLeft").Length);
+            Assert.Empty(b.Options("lstRight"));
         }
 
         [Fact]

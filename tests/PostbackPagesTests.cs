@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -36,8 +37,6 @@ namespace aspbasics2_website4.Tests
             Assert.Contains(">Welcome to the Tax Calculator<", b.Html);
         }
 
-        static int Count(string html, string person) => Regex.Matches(html, ">" + person + "</option>").Count;
-
         [Fact]
         public void CorrectPageListsEachPersonOnce()
         {
@@ -48,7 +47,7 @@ namespace aspbasics2_website4.Tests
             b.Click("btnDisplay", "lbPeople", "3");
             Assert.Equal("Anna 3", b.Text("txtPerson"));
             foreach (string person in new[] { "Dave", "Paul", "Anna" })
-                Assert.Equal(1, Count(b.Html, person));
+                Assert.Equal(1, b.Options("lbPeople").Count(p => p == person));
         }
 
         [Fact]
@@ -58,7 +57,7 @@ namespace aspbasics2_website4.Tests
             b.Open("pages/PostbackIncorrect.aspx");
             b.Click("btnDisplay");
             b.Click("btnDisplay");
-            Assert.Equal(3, Count(b.Html, "Anna"));
+            Assert.Equal(3, b.Options("lbPeople").Count(p => p == "Anna"));
         }
 
         [Fact]

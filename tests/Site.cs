@@ -158,6 +158,11 @@ namespace aspbasics2_website4.Tests
             return Html;
         }
 
+        /// <summary>The texts of the options in the list with this id.</summary>
+        public string[] Options(string id) =>
+            Regex.Matches(Regex.Match(Html, "<select[^>]*id=\"" + id + "\".*?</select>", RegexOptions.Singleline).Value,
+                ">([^<]*)</option>").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+
         /// <summary>The decoded text of the text box or text area with this id, its line ends as "\n".</summary>
         public string Text(string id)
         {
