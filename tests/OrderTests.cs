@@ -44,6 +44,8 @@ namespace aspbasics2_website4.Tests
         public void AddingAProductShowsItAndClearsTheBoxes()
         {
             Browser b = OrderFor("Alice");
+            b.Click("btnAddProduct", "txtDescription", "Pen", "txtPrice", "ten");
+            Assert.Equal("Price must be a number", b.Text("txtMessage"));
             b.Click("btnAddProduct", "txtDescription", "Pen", "txtPrice", "10");
             Assert.Equal("Product added to order: Pen - cost:$10.00, with tax:$10.70", b.Text("txtMessage").Trim());
             Assert.Equal("", b.Text("txtDescription"));
@@ -72,6 +74,15 @@ namespace aspbasics2_website4.Tests
             Assert.EndsWith("/pages/AddProducts.aspx", b.Url);
             b.Click("btnTotal");
             Assert.Equal("Num Products: 1, Total Price: $10.00", b.Text("txtMessage"));
+        }
+
+        [Fact]
+        public void AddProductsAfterTheSessionIsLostGoesToCreateOrder()
+        {
+            Browser b = OrderFor("Alice");
+            var lost = new Browser(site) { Url = b.Url, Html = b.Html };
+            lost.Click("btnAddProduct", "txtDescription", "Pen", "txtPrice", "10");
+            Assert.EndsWith("/pages/CreateOrder.aspx", lost.Url);
         }
 
         [Fact]

@@ -33,12 +33,22 @@ namespace aspbasics2_website4.pages
             {
                 //get order out of session                
                 order = (Order)Session["Order"];
+                if (order == null)
+                {
+                    //session expired or was cleared, start a new order
+                    Response.Redirect("CreateOrder.aspx");
+                }
             }
         }
 
         protected void btnAddProduct_Click(object sender, EventArgs e)
         {
-            double price = Convert.ToDouble(txtPrice.Text);
+            double price;
+            if (!double.TryParse(txtPrice.Text, out price))
+            {
+                txtMessage.Text = "Price must be a number";
+                return;
+            }
             string descr = txtDescription.Text;
 
             Product p = new Product(price, descr);
