@@ -18,6 +18,8 @@ namespace aspbasics2_website4.Tests
             Assert.Contains(">Welcome to the Tax Calculator<", b.Html);
             Assert.Contains("First time on page", b.Text("txtMessage"));
 
+            b.Click("btnSubmit", "txtPrice", "");
+            Assert.Contains("Price must be a number", b.Text("txtMessage"));
             b.Click("btnSubmit", "txtPrice", "12.5");
             Assert.Contains(">Enter another price<", b.Html);
             Assert.Contains("Post-back, not first time on page", b.Text("txtMessage"));

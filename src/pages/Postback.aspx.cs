@@ -43,7 +43,13 @@ namespace aspbasics2_website4.pages
             //write something to message box to show what why the button was clicked and what it did
             //yes, I know string concatentation is bad for performance, r.e. space for immutable strings
             //I am being lazy here on purpose
-            double p = Convert.ToDouble(txtPrice.Text);
+            double p;
+            if (!double.TryParse(txtPrice.Text, out p))
+            {
+                txtMessage.Text += "   ***Price must be a number\r\n";
+                txtPrice.Focus();
+                return;
+            }
             classes.product.Product prod = new classes.product.Product();
             prod.Price = p;
             txtMessage.Text += "   ***Submit callled: ";
