@@ -34,18 +34,22 @@ namespace aspbasics2_website4.pages
             txtQString.Text = str;
 
             //Let's get a little crazy here an publish what is inside the
-            //request object.  Wow, could this create a security hole?
+            //request object.  The server variables hold physical paths and
+            //host details, so they are shown only to a visitor on this machine
             msg = "";
             msg = msg + "Request.Url=" + Request.Url.ToString() + "\r\n\r\n";
             msg = msg + "Request.UrlReferrer=" + Request.UrlReferrer?.ToString() + "\r\n\r\n";
-            msg = msg + "Request.UserAgent=" + Request.UserAgent.ToString() + "\r\n\r\n";
+            msg = msg + "Request.UserAgent=" + Request.UserAgent?.ToString() + "\r\n\r\n";
             msg = msg + "Request.UserHostAddress=" + Request.UserHostAddress.ToString() + "\r\n\r\n";
             msg = msg + "Request.UserHostName=" + Request.UserHostName.ToString() + "\r\n\r\n";
 
-            msg += "Request.ServerVariables=\r\n\r\n";
-            foreach (string str2 in Request.ServerVariables)
+            if (Request.IsLocal)
             {
-                msg = msg + "*** " + str2.ToString() + " - " + Request.ServerVariables[str2] + "\r\n";
+                msg += "Request.ServerVariables=\r\n\r\n";
+                foreach (string str2 in Request.ServerVariables)
+                {
+                    msg = msg + "*** " + str2.ToString() + " - " + Request.ServerVariables[str2] + "\r\n";
+                }
             }
 
             txtMessage.Text = msg;
