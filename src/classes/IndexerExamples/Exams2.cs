@@ -30,8 +30,7 @@ namespace aspbasics2_website4.classes.IndexerExamples
             {
                 // Each score is truncated to a whole number before summing, so 89.9 and 90.5
                 // average to 89.5.
-                int i = (int)e;
-                total = total + (int)i;
+                total = total + (int)e;
             }
             // An empty list gives NaN.
             return total / exams.Count;
