@@ -91,7 +91,7 @@ namespace aspbasics2_website4.pages
             //try indexing customers by name, key exists
             c = cs["Tom"];
             if (c != null)
-                txtMsg.Text += "Customer found: " + c?.ToString() + Environment.NewLine;
+                txtMsg.Text += "Customer found: " + c.ToString() + Environment.NewLine;
             else
                 txtMsg.Text += "Customer not found" + Environment.NewLine;
 
@@ -99,7 +99,7 @@ namespace aspbasics2_website4.pages
             //try indexing customers by name, key does NOT exist
             c = cs["Renny"];
             if (c != null)
-                txtMsg.Text += "Customer found: " + c?.ToString() + Environment.NewLine;
+                txtMsg.Text += "Customer found: " + c.ToString() + Environment.NewLine;
             else
                 txtMsg.Text += "Customer not found" + Environment.NewLine + Environment.NewLine;
 

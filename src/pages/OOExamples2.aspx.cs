@@ -13,21 +13,19 @@ namespace aspbasics2_website4.pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            string nl = Environment.NewLine;
-
             //normal inheritance example
             Dog dog1 = new Dog("Max");
             //polymorphic reference
             Animal dog2 = new Dog("GiGi");
 
-            string str = dog1?.ToString() + "\n" +  dog1.MakeSound() + "\n";
-            str += dog2?.ToString() + "\n" + dog2.MakeSound() + "\n" ;
+            string str = dog1.ToString() + "\n" +  dog1.MakeSound() + "\n";
+            str += dog2.ToString() + "\n" + dog2.MakeSound() + "\n" ;
 
             txtMsg.Text = str;
 
 
             Bird bird1 = new Bird("Tweety");
-            str = "\n" + bird1?.ToString() + "\n" + bird1.MakeSound() + "\n" + bird1.Fly();
+            str = "\n" + bird1.ToString() + "\n" + bird1.MakeSound() + "\n" + bird1.Fly();
             txtMsg.Text += str;
 
 
