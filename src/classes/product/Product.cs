@@ -64,18 +64,18 @@ namespace aspbasics2_website4.classes.product
         {
             // A single line break is reused after the header and after each product, so the report
             // has one product per line.
-            string tmp = Environment.NewLine;
+            string newLine = Environment.NewLine;
             // The header count comes from NumProducts when the report is built, so it always
             // matches the number of product lines below it.
             string report = String.Format("Name: {0}, Num Products: {1}{2}",
-                customerName, NumProducts, tmp);
+                customerName, NumProducts, newLine);
 
             // get the data from the products
             foreach (Product p in products)
             {
                 // Each product line comes from Product.ToString, so changing that format changes
                 // the report too.
-                report = report + p.ToString() + tmp;
+                report = report + p.ToString() + newLine;
             }
             return report;
         }
